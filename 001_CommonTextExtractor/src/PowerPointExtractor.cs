@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
+using System.Text.RegularExpressions;
+using Microsoft.Office.Core;
+
+namespace CommonTextExtractor
+{
+    public partial class PowerPointExtractor : ITextExtractor
+    {
+        /// <summary>
+        /// Returns true once every slide has been scanned; on an exception, returns false with the
+        /// exception text in errorMsg.
+        /// </summary>
+        public bool ExtractEmailsAndPhoneNums(string filePath, bool isExtractEmails, bool isExtractNums, out List<string> lstEmails, out List<string> lstPhoneNums, out string errorMsg)
+        {
+            lstEmails = new List<string>();
+            lstPhoneNums = new List<string>();
+            errorMsg = string.Empty;
+            bool retVal = false;
+            try
+            {
+                MsoTriState missing = MsoTriState.msoFalse;
+                PowerPoint.Application pptApplication = new PowerPoint.Application();
+                MsoTriState readOnly = MsoTriState.msoTrue;
+                pptApplication.WindowState = PowerPoint.PpWindowState.ppWindowMinimized;
+                pptApplication.Visible = MsoTriState.msoTrue;
+
+                // Arguments are positional, so their order follows the Presentations.Open
+                // parameter list.
+                PowerPoint.Presentation pptPresentation = pptApplication.Presentations.Open(filePath, missing, missing, readOnly);
+
+                foreach (PowerPoint.Slide slide in pptPresentation.Slides)
+                {
+                    foreach (PowerPoint.Shape shape in slide.Shapes)
+                    {
+                        // Shapes such as pictures have no text frame and are skipped.
+                        if (shape.TextFrame == null) continue;
+                        if (shape.TextFrame.HasText == MsoTriState.msoTrue)
+                        {
+                            var textRange = shape.TextFrame.TextRange;
+                            if (textRange != null)
+                            {
+                                // TrimText drops leading and trailing whitespace before matching.
+                                string slideText = textRange.TrimText().Text;
+                                if (!string.IsNullOrEmpty(slideText))
+                                {
+                                    if (isExtractEmails)
+                                    {
+                                        var regex = new Regex(Common.EMAIL_REGEX, RegexOptions.IgnoreCase);
+
+                                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
+                                        {
+                                            if (m.Success) lstEmails.Add(m.Groups[0].Value);
+                                        }
+                                    }
+
+                                    if (isExtractNums)
+                                    {
+                                        var regex = new Regex(Common.PHONE_NUMBER_REGEX_US, RegexOptions.IgnoreCase);
+
+                                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
+                                        {
+                                            if (m.Success) lstPhoneNums.Add(m.Groups[0].Value);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                retVal = true;
+
+                // Duplicates are removed with case-sensitive comparison, keeping the first
+                // occurrence's order.
+                lstEmails = lstEmails.Distinct().ToList();
+                lstPhoneNums = lstPhoneNums.Distinct().ToList();
+
+                pptPresentation.Close();
+                pptApplication.Quit();
+                // The COM objects are released only after Close and Quit have run on them.
+                Marshal.ReleaseComObject(pptPresentation);
+                Marshal.ReleaseComObject(pptApplication);
+            }
+            catch (Exception ex)
+            {
+                errorMsg = ex.ToString();
+            }
+            finally
+            {
+                // Runs on every path to collect leftover COM wrappers.
+                GC.Collect();
+            }
+
+            return retVal;
+        }
+    }
+}

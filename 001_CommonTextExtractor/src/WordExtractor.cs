@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace CommonTextExtractor
+{
+    public partial class WordExtractor : ITextExtractor
+    {
+        public bool ExtractEmailsAndPhoneNums(string filePath, bool isExtractEmails, bool isExtractNums, out List<string> lstEmails, out List<string> lstPhoneNums, out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            lstEmails = new List<string>();
+            lstPhoneNums = new List<string>();
+            bool retVal = false;
+
+            try
+            {
+                // The temporary text file sits beside the source with a .txt extension. A file of
+                // that name in that folder is overwritten and later deleted.
+                var filePathTmp = Path.GetDirectoryName(filePath) + @"\" + Path.GetFileNameWithoutExtension(filePath) + ".txt";
+                object pathForNewFile = filePathTmp;
+
+                Word.Application wordApplication = new Word.Application();
+                wordApplication.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
+
+                Word.Documents wordDocuments = wordApplication.Documents;
+                Word.Document wordDocument;
+
+                object fileFormat;
+                wordDocument = wordDocuments.Open(filePath);
+                // Opens the document read-only without the encoding dialog; this reference is the
+                // one saved and closed.
+                wordDocument = wordApplication.Documents.Open(filePath, ReadOnly: true, Visible: true, NoEncodingDialog: true);
+                fileFormat = Word.WdSaveFormat.wdFormatText;
+                // Saving as plain text lets TextExtractor scan it.
+                wordDocument.SaveAs(ref pathForNewFile, ref fileFormat);
+                wordDocument.Close();
+                wordDocument = null;
+                wordApplication.Quit();
+
+                // The text scan's result, lists and error message become this method's output.
+                retVal = new TextExtractor().ExtractEmailsAndPhoneNums(filePathTmp, isExtractEmails, isExtractNums, out lstEmails, out lstPhoneNums, out errorMsg);
+
+                // Reached only if no exception occurred before it.
+                if (File.Exists(filePathTmp)) File.Delete(filePathTmp);
+            }
+            catch (Exception ex)
+            {
+                errorMsg = ex.ToString();
+            }
+            finally
+            {
+                GC.Collect();
+            }
+            return retVal;
+        }
+    }
+}
