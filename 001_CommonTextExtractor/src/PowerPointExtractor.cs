@@ -32,42 +32,25 @@ namespace CommonTextExtractor
                 // parameter list.
                 PowerPoint.Presentation pptPresentation = pptApplication.Presentations.Open(filePath, missing, missing, readOnly);
 
-                foreach (PowerPoint.Slide slide in pptPresentation.Slides)
+                foreach (string slideText in ShapeTexts(pptPresentation))
                 {
-                    foreach (PowerPoint.Shape shape in slide.Shapes)
+                    if (isExtractEmails)
                     {
-                        // Shapes such as pictures have no text frame and are skipped.
-                        if (shape.TextFrame == null) continue;
-                        if (shape.TextFrame.HasText == MsoTriState.msoTrue)
+                        var regex = new Regex(Common.EMAIL_REGEX, RegexOptions.IgnoreCase);
+
+                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
                         {
-                            var textRange = shape.TextFrame.TextRange;
-                            if (textRange != null)
-                            {
-                                // TrimText drops leading and trailing whitespace before matching.
-                                string slideText = textRange.TrimText().Text;
-                                if (!string.IsNullOrEmpty(slideText))
-                                {
-                                    if (isExtractEmails)
-                                    {
-                                        var regex = new Regex(Common.EMAIL_REGEX, RegexOptions.IgnoreCase);
+                            if (m.Success) lstEmails.Add(m.Groups[0].Value);
+                        }
+                    }
 
-                                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
-                                        {
-                                            if (m.Success) lstEmails.Add(m.Groups[0].Value);
-                                        }
-                                    }
+                    if (isExtractNums)
+                    {
+                        var regex = new Regex(Common.PHONE_NUMBER_REGEX_US, RegexOptions.IgnoreCase);
 
-                                    if (isExtractNums)
-                                    {
-                                        var regex = new Regex(Common.PHONE_NUMBER_REGEX_US, RegexOptions.IgnoreCase);
-
-                                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
-                                        {
-                                            if (m.Success) lstPhoneNums.Add(m.Groups[0].Value);
-                                        }
-                                    }
-                                }
-                            }
+                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
+                        {
+                            if (m.Success) lstPhoneNums.Add(m.Groups[0].Value);
                         }
                     }
                 }
@@ -95,6 +78,59 @@ namespace CommonTextExtractor
             }
 
             return retVal;
+        }
+
+        /// <summary>
+        /// Gives the text of each shape that has text, slide by slide, a shape a line; on an
+        /// exception, returns false.
+        /// </summary>
+        public bool ExtractText(string filePath, out string extractedText)
+        {
+            extractedText = string.Empty;
+            bool retVal = false;
+            try
+            {
+                PowerPoint.Application pptApplication = new PowerPoint.Application();
+                PowerPoint.Presentation pptPresentation = pptApplication.Presentations.Open(filePath, MsoTriState.msoTrue, MsoTriState.msoFalse, MsoTriState.msoFalse);
+                extractedText = string.Join(Environment.NewLine, ShapeTexts(pptPresentation));
+                retVal = true;
+
+                pptPresentation.Close();
+                pptApplication.Quit();
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                GC.Collect();
+            }
+            return retVal;
+        }
+
+        /// <summary>
+        /// Yields the trimmed text of each shape that has text, slide by slide.
+        /// </summary>
+        private static IEnumerable<string> ShapeTexts(PowerPoint.Presentation pptPresentation)
+        {
+            foreach (PowerPoint.Slide slide in pptPresentation.Slides)
+            {
+                foreach (PowerPoint.Shape shape in slide.Shapes)
+                {
+                    // Shapes such as pictures have no text frame and are skipped.
+                    if (shape.TextFrame == null) continue;
+                    if (shape.TextFrame.HasText == MsoTriState.msoTrue)
+                    {
+                        var textRange = shape.TextFrame.TextRange;
+                        if (textRange != null)
+                        {
+                            // TrimText drops leading and trailing whitespace before matching.
+                            string slideText = textRange.TrimText().Text;
+                            if (!string.IsNullOrEmpty(slideText)) yield return slideText;
+                        }
+                    }
+                }
+            }
         }
     }
 }

@@ -16,28 +16,7 @@ namespace CommonTextExtractor
 
             try
             {
-                // The temporary text file sits beside the source with a .txt extension. A file of
-                // that name in that folder is overwritten and later deleted.
-                var filePathTmp = Path.GetDirectoryName(filePath) + @"\" + Path.GetFileNameWithoutExtension(filePath) + ".txt";
-                object pathForNewFile = filePathTmp;
-
-                Word.Application wordApplication = new Word.Application();
-                wordApplication.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
-
-                Word.Documents wordDocuments = wordApplication.Documents;
-                Word.Document wordDocument;
-
-                object fileFormat;
-                wordDocument = wordDocuments.Open(filePath);
-                // Opens the document read-only without the encoding dialog; this reference is the
-                // one saved and closed.
-                wordDocument = wordApplication.Documents.Open(filePath, ReadOnly: true, Visible: true, NoEncodingDialog: true);
-                fileFormat = Word.WdSaveFormat.wdFormatText;
-                // Saving as plain text lets TextExtractor scan it.
-                wordDocument.SaveAs(ref pathForNewFile, ref fileFormat);
-                wordDocument.Close();
-                wordDocument = null;
-                wordApplication.Quit();
+                var filePathTmp = SaveAsText(filePath);
 
                 // The text scan's result, lists and error message become this method's output.
                 retVal = new TextExtractor().ExtractEmailsAndPhoneNums(filePathTmp, isExtractEmails, isExtractNums, out lstEmails, out lstPhoneNums, out errorMsg);
@@ -54,6 +33,60 @@ namespace CommonTextExtractor
                 GC.Collect();
             }
             return retVal;
+        }
+
+        /// <summary>
+        /// Gives the document's text as Word saves it as plain text; on an exception, returns false.
+        /// </summary>
+        public bool ExtractText(string filePath, out string extractedText)
+        {
+            extractedText = string.Empty;
+            bool retVal = false;
+
+            try
+            {
+                var filePathTmp = SaveAsText(filePath);
+                retVal = new TextExtractor().ExtractText(filePathTmp, out extractedText);
+                if (File.Exists(filePathTmp)) File.Delete(filePathTmp);
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                GC.Collect();
+            }
+            return retVal;
+        }
+
+        /// <summary>
+        /// Has Word save the document as plain text and returns the text file's path.
+        /// </summary>
+        private static string SaveAsText(string filePath)
+        {
+            // The temporary text file sits beside the source with a .txt extension. A file of
+            // that name in that folder is overwritten and later deleted.
+            var filePathTmp = Path.GetDirectoryName(filePath) + @"\" + Path.GetFileNameWithoutExtension(filePath) + ".txt";
+            object pathForNewFile = filePathTmp;
+
+            Word.Application wordApplication = new Word.Application();
+            wordApplication.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
+
+            Word.Documents wordDocuments = wordApplication.Documents;
+            Word.Document wordDocument;
+
+            object fileFormat;
+            wordDocument = wordDocuments.Open(filePath);
+            // Opens the document read-only without the encoding dialog; this reference is the
+            // one saved and closed.
+            wordDocument = wordApplication.Documents.Open(filePath, ReadOnly: true, Visible: true, NoEncodingDialog: true);
+            fileFormat = Word.WdSaveFormat.wdFormatText;
+            // Saving as plain text lets TextExtractor scan it.
+            wordDocument.SaveAs(ref pathForNewFile, ref fileFormat);
+            wordDocument.Close();
+            wordDocument = null;
+            wordApplication.Quit();
+            return filePathTmp;
         }
     }
 }

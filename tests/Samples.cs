@@ -1,0 +1,21 @@
+using System;
+using System.IO;
+
+namespace EmailPhoneExtractor.Tests
+{
+    static class Samples
+    {
+        /// <summary>
+        /// Copies a file of tests/data into a folder of its own, since WordExtractor writes and
+        /// deletes a .txt of the same name beside its input.
+        /// </summary>
+        public static string Copy(string name)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string path = Path.Combine(folder, name);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name), path);
+            return path;
+        }
+    }
+}
