@@ -1,4 +1,4 @@
-using Common.TextExtractor;
+using CommonTextExtractor;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Common.TextExtractor;
+using CommonTextExtractor;
 
 namespace WindowsFormsApplication1
 {

@@ -205,7 +205,7 @@ namespace WindowsFormsApplication1
                             if (IsWordExtension(fileExtension))
                             {
                                 ITextExtractor wordExtractor = new WordExtractor();
-                                bool success = wordExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, ref emails, ref phoneNums, ref errorMessage);
+                                bool success = wordExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, out emails, out phoneNums, out errorMessage);
                                 if (success)
                                 {
                                     EmailAddressList.AddRange(emails);
@@ -219,7 +219,7 @@ namespace WindowsFormsApplication1
                             else if (IsExcelExtension(fileExtension))
                             {
                                 ITextExtractor excelExtractor = new ExcelExtractor();
-                                bool success = excelExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, ref emails, ref phoneNums, ref errorMessage);
+                                bool success = excelExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, out emails, out phoneNums, out errorMessage);
                                 if (success)
                                 {
                                     EmailAddressList.AddRange(emails);
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication1
                             else if (IsPowerPointExtension(fileExtension))
                             {
                                 ITextExtractor pptExtractor = new PowerPointExtractor();
-                                bool success = pptExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, ref emails, ref phoneNums, ref errorMessage);
+                                bool success = pptExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, out emails, out phoneNums, out errorMessage);
                                 if (success)
                                 {
                                     EmailAddressList.AddRange(emails);
@@ -249,7 +249,7 @@ namespace WindowsFormsApplication1
                             else if (IsTextExtension(fileExtension))
                             {
                                 ITextExtractor textExtractor = new TextExtractor();
-                                bool success = textExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, ref emails, ref phoneNums, ref errorMessage);
+                                bool success = textExtractor.ExtractEmailsAndPhoneNums(filename, IsEmail, IsPhone, out emails, out phoneNums, out errorMessage);
                                 if (success)
                                 {
                                     EmailAddressList.AddRange(emails);
