@@ -50,6 +50,7 @@ namespace WindowsFormsApplication1
                         }
                     }
                 }
+                isExported = true;
             }
             catch (Exception)
             {
@@ -101,6 +102,7 @@ namespace WindowsFormsApplication1
                         }
                     }
                 }
+                isExported = true;
             }
             catch (Exception)
             {
