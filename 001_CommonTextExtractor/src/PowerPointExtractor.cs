@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
-using System.Text.RegularExpressions;
 using Microsoft.Office.Core;
 
 namespace CommonTextExtractor
@@ -34,25 +33,7 @@ namespace CommonTextExtractor
 
                 foreach (string slideText in ShapeTexts(pptPresentation))
                 {
-                    if (isExtractEmails)
-                    {
-                        var regex = new Regex(Common.EMAIL_REGEX, RegexOptions.IgnoreCase);
-
-                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
-                        {
-                            if (m.Success) lstEmails.Add(m.Groups[0].Value);
-                        }
-                    }
-
-                    if (isExtractNums)
-                    {
-                        var regex = new Regex(Common.PHONE_NUMBER_REGEX_US, RegexOptions.IgnoreCase);
-
-                        foreach (Match m in regex.Matches(Convert.ToString(slideText)))
-                        {
-                            if (m.Success) lstPhoneNums.Add(m.Groups[0].Value);
-                        }
-                    }
+                    TextExtractor.MatchEmailsAndPhoneNums(slideText, isExtractEmails, isExtractNums, lstEmails, lstPhoneNums);
                 }
                 retVal = true;
 
