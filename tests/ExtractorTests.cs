@@ -30,9 +30,11 @@ namespace EmailPhoneExtractor.Tests
         }
 
         [Fact]
-        public void WordExtractorScansTheDocumentAsTextAndDeletesTheTemporaryFile()
+        public void WordExtractorScansTheDocumentAsTextAndLeavesItsFolderAlone()
         {
             string file = Samples.Copy("sample.docx");
+            string notes = Path.ChangeExtension(file, ".txt");
+            File.WriteAllText(notes, "Notes of my own");
 
             AssertExtracts(new WordExtractor(), file,
                 new[] { "ann@sample.example", "Ann@Sample.example", "ann@sample.example" },
@@ -40,7 +42,8 @@ namespace EmailPhoneExtractor.Tests
             Assert.True(new WordExtractor().ExtractText(file, out string text));
             Assert.Equal(new[] { "Write to ann@sample.example, or to Ann@Sample.example.", "Call (555) 010-2000 or 555-010-3000; ann@sample.example once more." },
                 text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
-            Assert.Equal(new[] { file }, Directory.GetFiles(Path.GetDirectoryName(file)));
+            Assert.Equal("Notes of my own", File.ReadAllText(notes));
+            Assert.Equal(2, Directory.GetFiles(Path.GetDirectoryName(file)).Length);
         }
 
         [Fact]

@@ -6,8 +6,8 @@ namespace EmailPhoneExtractor.Tests
     static class Samples
     {
         /// <summary>
-        /// Copies a file of tests/data into a folder of its own, since WordExtractor writes and
-        /// deletes a .txt of the same name beside its input.
+        /// Copies a file of tests/data into a folder of its own, so that what a test writes beside
+        /// it stays apart from other tests.
         /// </summary>
         public static string Copy(string name)
         {

@@ -64,28 +64,35 @@ namespace CommonTextExtractor
         /// </summary>
         private static string SaveAsText(string filePath)
         {
-            // The temporary text file sits beside the source with a .txt extension. A file of
-            // that name in that folder is overwritten and later deleted.
-            var filePathTmp = Path.GetDirectoryName(filePath) + @"\" + Path.GetFileNameWithoutExtension(filePath) + ".txt";
+            // The temporary text file gets a name of its own in the temporary folder, so no file
+            // beside the document is overwritten or deleted.
+            var filePathTmp = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
             object pathForNewFile = filePathTmp;
 
             Word.Application wordApplication = new Word.Application();
-            wordApplication.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
+            try
+            {
+                wordApplication.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
 
-            Word.Documents wordDocuments = wordApplication.Documents;
-            Word.Document wordDocument;
+                Word.Documents wordDocuments = wordApplication.Documents;
+                Word.Document wordDocument;
 
-            object fileFormat;
-            wordDocument = wordDocuments.Open(filePath);
-            // Opens the document read-only without the encoding dialog; this reference is the
-            // one saved and closed.
-            wordDocument = wordApplication.Documents.Open(filePath, ReadOnly: true, Visible: true, NoEncodingDialog: true);
-            fileFormat = Word.WdSaveFormat.wdFormatText;
-            // Saving as plain text lets TextExtractor scan it.
-            wordDocument.SaveAs(ref pathForNewFile, ref fileFormat);
-            wordDocument.Close();
-            wordDocument = null;
-            wordApplication.Quit();
+                object fileFormat;
+                wordDocument = wordDocuments.Open(filePath);
+                // Opens the document read-only without the encoding dialog; this reference is the
+                // one saved and closed.
+                wordDocument = wordApplication.Documents.Open(filePath, ReadOnly: true, Visible: true, NoEncodingDialog: true);
+                fileFormat = Word.WdSaveFormat.wdFormatText;
+                // Saving as plain text lets TextExtractor scan it.
+                wordDocument.SaveAs(ref pathForNewFile, ref fileFormat);
+                wordDocument.Close();
+                wordDocument = null;
+            }
+            finally
+            {
+                // Word is quit on every path, also when the document fails to open or save.
+                wordApplication.Quit();
+            }
             return filePathTmp;
         }
     }
