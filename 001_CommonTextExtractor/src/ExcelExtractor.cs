@@ -71,16 +71,23 @@ namespace CommonTextExtractor
         {
             List<string> cellTexts = new List<string>();
             Excel.Application excelApplication = new Excel.Application();
-            Excel.Workbook excelWorkbook = excelApplication.Workbooks.Open(filePath, ReadOnly: true);
-            foreach (Excel.Worksheet worksheet in excelWorkbook.Worksheets)
+            try
             {
-                foreach (Excel.Range cell in worksheet.UsedRange.Cells)
+                Excel.Workbook excelWorkbook = excelApplication.Workbooks.Open(filePath, ReadOnly: true);
+                foreach (Excel.Worksheet worksheet in excelWorkbook.Worksheets)
                 {
-                    if (cell.Value2 != null) cellTexts.Add(Convert.ToString(cell.Value2));
+                    foreach (Excel.Range cell in worksheet.UsedRange.Cells)
+                    {
+                        if (cell.Value2 != null) cellTexts.Add(Convert.ToString(cell.Value2));
+                    }
                 }
+                excelWorkbook.Close();
             }
-            excelWorkbook.Close();
-            excelApplication.Quit();
+            finally
+            {
+                // Excel is quit on every path, also when the workbook fails to open.
+                excelApplication.Quit();
+            }
             return cellTexts;
         }
     }

@@ -19,17 +19,18 @@ namespace CommonTextExtractor
             lstPhoneNums = new List<string>();
             errorMsg = string.Empty;
             bool retVal = false;
+            PowerPoint.Application pptApplication = null;
             try
             {
                 MsoTriState missing = MsoTriState.msoFalse;
-                PowerPoint.Application pptApplication = new PowerPoint.Application();
+                pptApplication = new PowerPoint.Application();
                 MsoTriState readOnly = MsoTriState.msoTrue;
                 pptApplication.WindowState = PowerPoint.PpWindowState.ppWindowMinimized;
                 pptApplication.Visible = MsoTriState.msoTrue;
 
                 // Arguments are positional, so their order follows the Presentations.Open
                 // parameter list.
-                PowerPoint.Presentation pptPresentation = pptApplication.Presentations.Open(filePath, missing, missing, readOnly);
+                PowerPoint.Presentation pptPresentation = pptApplication.Presentations.Open(filePath, readOnly, missing, missing);
 
                 foreach (string slideText in ShapeTexts(pptPresentation))
                 {
@@ -51,6 +52,9 @@ namespace CommonTextExtractor
             catch (Exception ex)
             {
                 errorMsg = ex.ToString();
+                // An exception before the scan finished leaves PowerPoint running with the
+                // presentation open; quitting closes both.
+                if (!retVal && pptApplication != null) pptApplication.Quit();
             }
             finally
             {
@@ -69,9 +73,10 @@ namespace CommonTextExtractor
         {
             extractedText = string.Empty;
             bool retVal = false;
+            PowerPoint.Application pptApplication = null;
             try
             {
-                PowerPoint.Application pptApplication = new PowerPoint.Application();
+                pptApplication = new PowerPoint.Application();
                 PowerPoint.Presentation pptPresentation = pptApplication.Presentations.Open(filePath, MsoTriState.msoTrue, MsoTriState.msoFalse, MsoTriState.msoFalse);
                 extractedText = string.Join(Environment.NewLine, ShapeTexts(pptPresentation));
                 retVal = true;
@@ -81,6 +86,7 @@ namespace CommonTextExtractor
             }
             catch (Exception)
             {
+                if (!retVal && pptApplication != null) pptApplication.Quit();
             }
             finally
             {
