@@ -168,7 +168,7 @@ namespace WindowsFormsApplication1
                 {
                     dataGridPhoneList.Rows.Add(emailAddress);
                 }
-                dataGridEmailList.Refresh();
+                dataGridPhoneList.Refresh();
             }
         }
 
@@ -275,8 +275,11 @@ namespace WindowsFormsApplication1
                     buttonExport.Enabled = true;
                 MessageBox.Show("Extraction Process Completed.", EMAIL_PHONE_NUMBER_EXTRACTOR, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                toolStripLabelProgress.Text = "Error";
+                toolStripLabelProgress.ForeColor = System.Drawing.Color.Red;
+                MessageBox.Show("Error While Performing Extraction." + ex.ToString(), EMAIL_PHONE_NUMBER_EXTRACTOR, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -459,19 +462,21 @@ namespace WindowsFormsApplication1
 
                         if (exportFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
-                            isSuccess = true;
                             textFilePath = exportFileDialog.FileName;
                             Cursor = Cursors.WaitCursor;
                             toolStripLabelProgress.Text = "InProcess";
                             toolStripLabelProgress.ForeColor = System.Drawing.Color.Blue;
                             if (IsCSV)
                             {
-                                exportFile.ExportCSV(textFilePath, EmailAddressList, PhoneNumberList);
+                                isSuccess = exportFile.ExportCSV(textFilePath, EmailAddressList, PhoneNumberList);
                             }
                             else
                             {
-                                exportFile.ExportText(textFilePath, EmailAddressList, PhoneNumberList);
+                                isSuccess = exportFile.ExportText(textFilePath, EmailAddressList, PhoneNumberList);
                             }
+                            // A failed export ends in the Error status below, not in Completed.
+                            if (!isSuccess)
+                                throw new IOException("Export failed: " + textFilePath);
                             MessageBox.Show("Export Completed Successfully.", EMAIL_PHONE_NUMBER_EXTRACTOR, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
@@ -582,7 +587,7 @@ namespace WindowsFormsApplication1
         {
             bool isExcel = false;
 
-            List<string> supportedExtension = new List<string> { ".xls", ".xlsx", ".xlsm",".csv" };
+            List<string> supportedExtension = new List<string> { ".xls", ".xlsx", ".xlsm", ".csv" };
             if (supportedExtension.Contains(fileExtension.ToLower()))
             {
                 isExcel = true;
