@@ -18,7 +18,7 @@ namespace WindowsFormsApplication1
             string fileExtension = Path.GetExtension(inputFile).ToLower();
             if (new List<string> { ".docx", ".docm", ".dotx", ".dotm", ".doc", ".dot", ".rtf", ".mht", ".mhtml" }.Contains(fileExtension))
                 extractor = new WordExtractor();
-            else if (new List<string> { ".xls", ".xlsx", ".xlsm", ".csv" }.Contains(fileExtension))
+            else if (new List<string> { ".xls", ".xlsx", ".xlsm", ".xlsb", ".csv" }.Contains(fileExtension))
                 extractor = new ExcelExtractor();
             else if (new List<string> { ".pptx", ".ppt", ".pptm", ".ppsx", ".pps" }.Contains(fileExtension))
                 extractor = new PowerPointExtractor();

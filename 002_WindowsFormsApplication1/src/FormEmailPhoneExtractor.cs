@@ -587,7 +587,7 @@ namespace WindowsFormsApplication1
         {
             bool isExcel = false;
 
-            List<string> supportedExtension = new List<string> { ".xls", ".xlsx", ".xlsm", ".csv" };
+            List<string> supportedExtension = new List<string> { ".xls", ".xlsx", ".xlsm", ".xlsb", ".csv" };
             if (supportedExtension.Contains(fileExtension.ToLower()))
             {
                 isExcel = true;
