@@ -68,7 +68,6 @@ namespace WindowsFormsApplication1
             bool isExported = false;
             try
             {
-                string row = string.Empty;
                 // This follows the text export's naming with a .csv extension. For example,
                 // C:\out\data.txt gives C:\out\data_Email.csv.
                 string emailFilePath = Path.GetDirectoryName(outputFile) + "\\"
