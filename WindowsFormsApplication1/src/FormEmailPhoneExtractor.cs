@@ -164,9 +164,9 @@ namespace WindowsFormsApplication1
                 }
 
                 PhoneNumberList = PhoneNumberList.Distinct().ToList();
-                foreach (var emailAddress in PhoneNumberList)
+                foreach (var phoneNumber in PhoneNumberList)
                 {
-                    dataGridPhoneList.Rows.Add(emailAddress);
+                    dataGridPhoneList.Rows.Add(phoneNumber);
                 }
                 dataGridPhoneList.Refresh();
             }
@@ -452,7 +452,7 @@ namespace WindowsFormsApplication1
 
                     Export exportFile = new Export();
                     SaveFileDialog exportFileDialog = new SaveFileDialog();
-                    string textFilePath = string.Empty;
+                    string outputFile = string.Empty;
                     if (EmailAddressList.Count > 0 || PhoneNumberList.Count > 0)
                     {
                         if (IsCSV)
@@ -462,21 +462,21 @@ namespace WindowsFormsApplication1
 
                         if (exportFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
-                            textFilePath = exportFileDialog.FileName;
+                            outputFile = exportFileDialog.FileName;
                             Cursor = Cursors.WaitCursor;
                             toolStripLabelProgress.Text = "InProcess";
                             toolStripLabelProgress.ForeColor = System.Drawing.Color.Blue;
                             if (IsCSV)
                             {
-                                isSuccess = exportFile.ExportCSV(textFilePath, EmailAddressList, PhoneNumberList);
+                                isSuccess = exportFile.ExportCSV(outputFile, EmailAddressList, PhoneNumberList);
                             }
                             else
                             {
-                                isSuccess = exportFile.ExportText(textFilePath, EmailAddressList, PhoneNumberList);
+                                isSuccess = exportFile.ExportText(outputFile, EmailAddressList, PhoneNumberList);
                             }
                             // A failed export ends in the Error status below, not in Completed.
                             if (!isSuccess)
-                                throw new IOException("Export failed: " + textFilePath);
+                                throw new IOException("Export failed: " + outputFile);
                             MessageBox.Show("Export Completed Successfully.", EMAIL_PHONE_NUMBER_EXTRACTOR, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
@@ -569,14 +569,14 @@ namespace WindowsFormsApplication1
         /// <returns></returns>
         private bool IsPowerPointExtension(string fileExtension)
         {
-            bool isWord = false;
+            bool isPowerPoint = false;
 
             List<string> supportedExtension = new List<string> { ".pptx", ".ppt", ".pptm", ".ppsx", ".pps" };
             if (supportedExtension.Contains(fileExtension.ToLower()))
             {
-                isWord = true;
+                isPowerPoint = true;
             }
-            return isWord;
+            return isPowerPoint;
         }
         /// <summary>
         /// Check for Excel File
